@@ -52,6 +52,7 @@ public partial class SequencerEngineScript : MonoBehaviour
 	void Awake(){
 		CreateDirectory();
 		CheckPurchase ();
+		RateOfferisDone = PlayerPrefs.GetInt ("RateOfferisDone");
 	}
 
 	void Start()
@@ -101,6 +102,10 @@ public partial class SequencerEngineScript : MonoBehaviour
 		}
 
 		MixerButton = GameObject.Find("MixerButton").GetComponent<Button>();
+		MixerButton.onClick.AddListener(() =>
+		{
+			MixerButtonFunction();
+		});
 
 		RecButton = GameObject.Find("RecButton").GetComponent<Button>();
 		Recimage = GameObject.Find("Recimage").GetComponent<Image>();

@@ -5,14 +5,6 @@ using UnityEngine.UI;
 
 public partial class SequencerEngineScript : MonoBehaviour
 {
-    public AudioSource AudioSource3;
-    public AudioEchoFilter AudioSource3Echo;
-    public AudioLowPassFilter AudioSource3LowPass;
-    public AudioHighPassFilter AudioSource3HighPass;
-    public AudioDistortionFilter AudioSource3Distortion;
-    public AudioChorusFilter AudioSource3Chorus;
-    public AudioReverbZone AudioSource3ReverbZone;
-
 
     /// <summary>
     /// Looks up every scene object this track needs by exact name. GameObject.Find returns null for
