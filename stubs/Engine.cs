@@ -156,7 +156,6 @@ namespace UnityEngine
     {
         public static float timeScale = 1f;
         public static float time => (float)Engine.time;
-        public static float deltaTime => (float)Engine.FrameTime * timeScale;
     }
 
     public enum KeyCode
@@ -380,22 +379,23 @@ namespace UnityEngine
         double endsAt = -1;
 
         public bool isPlaying => clip != null && Engine.time < endsAt;
+        string ClipName => clip == null ? "(no clip)" : clip.name;
 
         public void Play()
         {
-            Engine.Print(name + " play " + (clip == null ? "(no clip)" : clip.name));
+            Engine.Print(name + " play " + ClipName);
             endsAt = clip == null ? -1 : Engine.time + clip.length / Math.Max(Math.Abs(pitch), 0.01f);
         }
 
         public void Stop()
         {
-            Engine.Print(name + " stop");
+            Engine.Print(name + " stop " + ClipName);
             endsAt = -1;
         }
 
         public void Pause()
         {
-            Engine.Print(name + " pause");
+            Engine.Print(name + " pause " + ClipName);
             endsAt = -1;
         }
     }
