@@ -463,7 +463,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         Seq3ChorusWetMix2.onValueChanged.AddListener(delegate
         {
             float Value = Seq3ChorusWetMix2.value;
-            AudioSource3Chorus.wetMix3 = Value;
+            AudioSource3Chorus.wetMix2 = Value;
             Seq3ChorusWetMix2Tv.text = Value.ToString("0.00");
         });
         Seq3ChorusWetMix3.onValueChanged.AddListener(delegate

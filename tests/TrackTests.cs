@@ -85,14 +85,18 @@ public class TrackTests
         var source = GameObject.Find("AudioSource" + n);
         var lowPass = source.GetComponent<AudioLowPassFilter>();
         var reverb = source.GetComponent<AudioReverbZone>();
+        var chorus = source.GetComponent<AudioChorusFilter>();
+        float wetMix3 = chorus.wetMix3;
 
-        game.Do(LowPass(n, true), Reverb1(n), $"slide Seq{n}LPCutOff 300", $"slide Seq{n}AudioVolume 50");
+        game.Do(LowPass(n, true), Reverb1(n), $"slide Seq{n}LPCutOff 300", $"slide Seq{n}AudioVolume 50", $"slide Seq{n}ChorusWetMix2 0.7");
         Assert.True(lowPass.enabled);
         Assert.Equal(3000f, lowPass.cutoffFrequency);
         Assert.Equal("300", Game.Text($"Seq{n}LPCutOffTv"));
         Assert.Equal(0.5f, Game.Source("AudioSource" + n).volume);
         Assert.Equal(AudioReverbPreset.Dizzy, reverb.reverbPreset);
         Assert.True(reverb.enabled);
+        Assert.Equal(0.7f, chorus.wetMix2);
+        Assert.Equal(wetMix3, chorus.wetMix3);
 
         game.Do(LowPass(n, false));
         Assert.False(lowPass.enabled);
