@@ -639,7 +639,7 @@ namespace UnityEngine
                     AudioHighPassFilter f => FormattableString.Invariant($"high-pass {(f.enabled ? "on" : "off")} {f.cutoffFrequency} Hz"),
                     AudioEchoFilter f => "echo " + (f.enabled ? "on" : "off"),
                     AudioDistortionFilter f => "distortion " + (f.enabled ? "on" : "off"),
-                    AudioChorusFilter f => "chorus " + (f.enabled ? "on" : "off"),
+                    AudioChorusFilter f => FormattableString.Invariant($"chorus {(f.enabled ? "on" : "off")} wet {f.wetMix1}/{f.wetMix2}/{f.wetMix3}"),
                     AudioReverbZone f => "reverb " + (f.enabled ? f.reverbPreset.ToString() : "off"),
                     _ => null
                 };
