@@ -452,6 +452,7 @@ public class RecordPlayer : MonoBehaviour {
         // If the folder holds fewer than N files, the index throws, the coroutine ends, and button
         // N is never enabled or labelled. The other seventeen loaders run independently and are
         // not affected.
+        if (audioLoader != null) audioLoader.Dispose();
         audioLoader = new WWW("file:///" + MusicFolder.GetFiles()[0].FullName);
         // Yields one frame at a time until the request finishes, so loading never blocks the
         // frame.
@@ -467,18 +468,21 @@ public class RecordPlayer : MonoBehaviour {
             yield break;
         }
         // The arguments ask for a non-streamed 3D clip. The clip is read from the loader only
-        // after isDone, so the whole file is already in memory.
+        // after isDone, so the whole file is already in memory. The clip it replaces is released
+        // here, since the player is given the new one below if it held the old one.
+        Destroy(Record1);
         Record1 = audioLoader.GetAudioClip(true, false);
         // Only the first loader also assigns the player's clip, so Play has something to play
-        // before any button is tapped. This assignment does not call ButtonPressedEffect, so no
-        // button shows the pressed sprite yet.
-        RecPlayer.clip = Record1;
+        // before any button is tapped, or after a reload while button 1 is the one chosen. This
+        // assignment does not call ButtonPressedEffect, so no button shows the pressed sprite yet.
+        if (PreviousButton == 1) RecPlayer.clip = Record1;
         EnableButton(RecButton1, 1);
     }
 
 
     IEnumerator StartAudio2()
     {
+        if (audioLoader2 != null) audioLoader2.Dispose();
         audioLoader2 = new WWW("file:///" + MusicFolder.GetFiles()[1].FullName);
         while (!audioLoader2.isDone)
         {
@@ -488,6 +492,8 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        // The clip being replaced is released, unless the player still holds it.
+        if (RecPlayer.clip != Record2) Destroy(Record2);
         Record2 = audioLoader2.GetAudioClip(true, false);
         EnableButton(RecButton2, 2);
     }
@@ -495,6 +501,7 @@ public class RecordPlayer : MonoBehaviour {
 
     IEnumerator StartAudio3()
     {
+        if (audioLoader3 != null) audioLoader3.Dispose();
         audioLoader3 = new WWW("file:///" + MusicFolder.GetFiles()[2].FullName);
         while (!audioLoader3.isDone)
         {
@@ -504,12 +511,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record3) Destroy(Record3);
         Record3 = audioLoader3.GetAudioClip(true, false);
         EnableButton(RecButton3, 3);
     }
 
     IEnumerator StartAudio4()
     {
+        if (audioLoader4 != null) audioLoader4.Dispose();
         audioLoader4 = new WWW("file:///" + MusicFolder.GetFiles()[3].FullName);
         while (!audioLoader4.isDone)
         {
@@ -519,6 +528,7 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record4) Destroy(Record4);
         Record4 = audioLoader4.GetAudioClip(true, false);
         EnableButton(RecButton4, 4);
     }
@@ -527,6 +537,7 @@ public class RecordPlayer : MonoBehaviour {
 
     IEnumerator StartAudio5()
     {
+        if (audioLoader5 != null) audioLoader5.Dispose();
         audioLoader5 = new WWW("file:///" + MusicFolder.GetFiles()[4].FullName);
         while (!audioLoader5.isDone)
         {
@@ -536,11 +547,13 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record5) Destroy(Record5);
         Record5 = audioLoader5.GetAudioClip(true, false);
         EnableButton(RecButton5, 5);
     }
     IEnumerator StartAudio6()
     {
+        if (audioLoader6 != null) audioLoader6.Dispose();
         audioLoader6 = new WWW("file:///" + MusicFolder.GetFiles()[5].FullName);
         while (!audioLoader6.isDone)
         {
@@ -550,12 +563,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record6) Destroy(Record6);
         Record6 = audioLoader6.GetAudioClip(true, false);
         EnableButton(RecButton6, 6);
     }
 
     IEnumerator StartAudio7()
     {
+        if (audioLoader7 != null) audioLoader7.Dispose();
         audioLoader7 = new WWW("file:///" + MusicFolder.GetFiles()[6].FullName);
         while (!audioLoader7.isDone)
         {
@@ -565,6 +580,7 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record7) Destroy(Record7);
         Record7 = audioLoader7.GetAudioClip(true, false);
         EnableButton(RecButton7, 7);
     }
@@ -572,6 +588,7 @@ public class RecordPlayer : MonoBehaviour {
 
     IEnumerator StartAudio8()
     {
+        if (audioLoader8 != null) audioLoader8.Dispose();
         audioLoader8 = new WWW("file:///" + MusicFolder.GetFiles()[7].FullName);
         while (!audioLoader8.isDone)
         {
@@ -581,12 +598,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record8) Destroy(Record8);
         Record8 = audioLoader8.GetAudioClip(true, false);
         EnableButton(RecButton8, 8);
     }
 
     IEnumerator StartAudio9()
     {
+        if (audioLoader9 != null) audioLoader9.Dispose();
         audioLoader9 = new WWW("file:///" + MusicFolder.GetFiles()[8].FullName);
         while (!audioLoader9.isDone)
         {
@@ -596,12 +615,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record9) Destroy(Record9);
         Record9 = audioLoader9.GetAudioClip(true, false);
         EnableButton(RecButton9, 9);
     }
 
     IEnumerator StartAudio10()
     {
+        if (audioLoader10 != null) audioLoader10.Dispose();
         audioLoader10 = new WWW("file:///" + MusicFolder.GetFiles()[9].FullName);
         while (!audioLoader10.isDone)
         {
@@ -611,11 +632,13 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record10) Destroy(Record10);
         Record10 = audioLoader10.GetAudioClip(true, false);
         EnableButton(RecButton10, 10);
     }
     IEnumerator StartAudio11()
     {
+        if (audioLoader11 != null) audioLoader11.Dispose();
         audioLoader11 = new WWW("file:///" + MusicFolder.GetFiles()[10].FullName);
         while (!audioLoader11.isDone)
         {
@@ -625,12 +648,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record11) Destroy(Record11);
         Record11 = audioLoader11.GetAudioClip(true, false);
         EnableButton(RecButton11, 11);
     }
 
     IEnumerator StartAudio12()
     {
+        if (audioLoader12 != null) audioLoader12.Dispose();
         audioLoader12 = new WWW("file:///" + MusicFolder.GetFiles()[11].FullName);
         while (!audioLoader12.isDone)
         {
@@ -640,6 +665,7 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record12) Destroy(Record12);
         Record12 = audioLoader12.GetAudioClip(true, false);
         EnableButton(RecButton12, 12);
     }
@@ -647,6 +673,7 @@ public class RecordPlayer : MonoBehaviour {
 
     IEnumerator StartAudio13()
     {
+        if (audioLoader13 != null) audioLoader13.Dispose();
         audioLoader13 = new WWW("file:///" + MusicFolder.GetFiles()[12].FullName);
         while (!audioLoader13.isDone)
         {
@@ -656,12 +683,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record13) Destroy(Record13);
         Record13 = audioLoader13.GetAudioClip(true, false);
         EnableButton(RecButton13, 13);
     }
 
     IEnumerator StartAudio14()
     {
+        if (audioLoader14 != null) audioLoader14.Dispose();
         audioLoader14 = new WWW("file:///" + MusicFolder.GetFiles()[13].FullName);
         while (!audioLoader14.isDone)
         {
@@ -671,12 +700,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record14) Destroy(Record14);
         Record14 = audioLoader14.GetAudioClip(true, false);
         EnableButton(RecButton14, 14);
     }
 
     IEnumerator StartAudio15()
     {
+        if (audioLoader15 != null) audioLoader15.Dispose();
         audioLoader15 = new WWW("file:///" + MusicFolder.GetFiles()[14].FullName);
         while (!audioLoader15.isDone)
         {
@@ -686,11 +717,13 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record15) Destroy(Record15);
         Record15 = audioLoader15.GetAudioClip(true, false);
         EnableButton(RecButton15, 15);
     }
     IEnumerator StartAudio16()
     {
+        if (audioLoader16 != null) audioLoader16.Dispose();
         audioLoader16 = new WWW("file:///" + MusicFolder.GetFiles()[15].FullName);
         while (!audioLoader16.isDone)
         {
@@ -700,12 +733,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record16) Destroy(Record16);
         Record16 = audioLoader16.GetAudioClip(true, false);
         EnableButton(RecButton16, 16);
     }
 
     IEnumerator StartAudio17()
     {
+        if (audioLoader17 != null) audioLoader17.Dispose();
         audioLoader17 = new WWW("file:///" + MusicFolder.GetFiles()[16].FullName);
         while (!audioLoader17.isDone)
         {
@@ -715,12 +750,14 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record17) Destroy(Record17);
         Record17 = audioLoader17.GetAudioClip(true, false);
         EnableButton(RecButton17, 17);
     }
 
     IEnumerator StartAudio18()
     {
+        if (audioLoader18 != null) audioLoader18.Dispose();
         audioLoader18 = new WWW("file:///" + MusicFolder.GetFiles()[17].FullName);
         while (!audioLoader18.isDone)
         {
@@ -730,6 +767,7 @@ public class RecordPlayer : MonoBehaviour {
         {
             yield break;
         }
+        if (RecPlayer.clip != Record18) Destroy(Record18);
         Record18 = audioLoader18.GetAudioClip(true, false);
         EnableButton(RecButton18, 18);
     }

@@ -232,9 +232,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource2Echo.wetMix = 0f;
         Seq2WetMixTv.text = "0.0";
 
-        Seq2DryMix.value = 0f;
-        AudioSource2Echo.dryMix = 0f;
-        Seq2DryMixTv.text = "0.0";
+        Seq2DryMix.value = 1f;
+        AudioSource2Echo.dryMix = 1f;
+        Seq2DryMixTv.text = "1.0";
 
         Seq2EchoOFF();
         

@@ -213,9 +213,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource3Echo.wetMix = 0f;
         Seq3WetMixTv.text = "0.0";
 
-        Seq3DryMix.value = 0f;
-        AudioSource3Echo.dryMix = 0f;
-        Seq3DryMixTv.text = "0.0";
+        Seq3DryMix.value = 1f;
+        AudioSource3Echo.dryMix = 1f;
+        Seq3DryMixTv.text = "1.0";
 
         Seq3EchoOFF();
 

@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource4Echo.wetMix = 0f;
         Seq4WetMixTv.text = "0.0";
 
-        Seq4DryMix.value = 0f;
-        AudioSource4Echo.dryMix = 0f;
-        Seq4DryMixTv.text = "0.0";
+        Seq4DryMix.value = 1f;
+        AudioSource4Echo.dryMix = 1f;
+        Seq4DryMixTv.text = "1.0";
 
         Seq4EchoOFF();
 

@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource5Echo.wetMix = 0f;
         Seq5WetMixTv.text = "0.0";
 
-        Seq5DryMix.value = 0f;
-        AudioSource5Echo.dryMix = 0f;
-        Seq5DryMixTv.text = "0.0";
+        Seq5DryMix.value = 1f;
+        AudioSource5Echo.dryMix = 1f;
+        Seq5DryMixTv.text = "1.0";
 
         Seq5EchoOFF();
 

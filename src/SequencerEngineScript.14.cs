@@ -1104,9 +1104,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource7Echo.wetMix = 0f;
         Seq7WetMixTv.text = "0.0";
 
-        Seq7DryMix.value = 0f;
-        AudioSource7Echo.dryMix = 0f;
-        Seq7DryMixTv.text = "0.0";
+        Seq7DryMix.value = 1f;
+        AudioSource7Echo.dryMix = 1f;
+        Seq7DryMixTv.text = "1.0";
 
         Seq7EchoOFF();
 

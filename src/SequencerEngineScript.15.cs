@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource8Echo.wetMix = 0f;
         Seq8WetMixTv.text = "0.0";
 
-        Seq8DryMix.value = 0f;
-        AudioSource8Echo.dryMix = 0f;
-        Seq8DryMixTv.text = "0.0";
+        Seq8DryMix.value = 1f;
+        AudioSource8Echo.dryMix = 1f;
+        Seq8DryMixTv.text = "1.0";
 
         Seq8EchoOFF();
 

@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource9Echo.wetMix = 0f;
         Seq9WetMixTv.text = "0.0";
 
-        Seq9DryMix.value = 0f;
-        AudioSource9Echo.dryMix = 0f;
-        Seq9DryMixTv.text = "0.0";
+        Seq9DryMix.value = 1f;
+        AudioSource9Echo.dryMix = 1f;
+        Seq9DryMixTv.text = "1.0";
 
         Seq9EchoOFF();
 

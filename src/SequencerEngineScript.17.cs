@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource10Echo.wetMix = 0f;
         Seq10WetMixTv.text = "0.0";
 
-        Seq10DryMix.value = 0f;
-        AudioSource10Echo.dryMix = 0f;
-        Seq10DryMixTv.text = "0.0";
+        Seq10DryMix.value = 1f;
+        AudioSource10Echo.dryMix = 1f;
+        Seq10DryMixTv.text = "1.0";
 
         Seq10EchoOFF();
 

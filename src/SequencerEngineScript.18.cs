@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource11Echo.wetMix = 0f;
         Seq11WetMixTv.text = "0.0";
 
-        Seq11DryMix.value = 0f;
-        AudioSource11Echo.dryMix = 0f;
-        Seq11DryMixTv.text = "0.0";
+        Seq11DryMix.value = 1f;
+        AudioSource11Echo.dryMix = 1f;
+        Seq11DryMixTv.text = "1.0";
 
         Seq11EchoOFF();
 

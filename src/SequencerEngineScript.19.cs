@@ -1163,9 +1163,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource12Echo.wetMix = 0f;
         Seq12WetMixTv.text = "0.0";
 
-        Seq12DryMix.value = 0f;
-        AudioSource12Echo.dryMix = 0f;
-        Seq12DryMixTv.text = "0.0";
+        Seq12DryMix.value = 1f;
+        AudioSource12Echo.dryMix = 1f;
+        Seq12DryMixTv.text = "1.0";
 
         Seq12EchoOFF();
 

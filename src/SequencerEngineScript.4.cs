@@ -284,9 +284,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource1Echo.wetMix = 0f;
         Seq1WetMixTv.text = "0.0";
 
-        Seq1DryMix.value = 0f;
-        AudioSource1Echo.dryMix = 0f;
-        Seq1DryMixTv.text = "0.0";
+        Seq1DryMix.value = 1f;
+        AudioSource1Echo.dryMix = 1f;
+        Seq1DryMixTv.text = "1.0";
         Seq1EchoOFF();
 
         Seq1DistLevel.value = 0.5f;

@@ -1004,9 +1004,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         AudioSource6Echo.wetMix = 0f;
         Seq6WetMixTv.text = "0.0";
 
-        Seq6DryMix.value = 0f;
-        AudioSource6Echo.dryMix = 0f;
-        Seq6DryMixTv.text = "0.0";
+        Seq6DryMix.value = 1f;
+        AudioSource6Echo.dryMix = 1f;
+        Seq6DryMixTv.text = "1.0";
 
         Seq6EchoOFF();
 

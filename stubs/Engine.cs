@@ -14,6 +14,14 @@ namespace UnityEngine
     public class Object
     {
         public string name;
+
+        public static void Destroy(Object obj)
+        {
+            if (obj != null)
+            {
+                Engine.Print(obj.name + " destroyed");
+            }
+        }
     }
 
     public class GameObject : Object
@@ -343,9 +351,9 @@ namespace UnityEngine
         }
     }
 
-    public class WWW
+    public class WWW : IDisposable
     {
-        readonly byte[] bytes;
+        byte[] bytes;
         readonly string path;
 
         public WWW(string url)
@@ -367,6 +375,11 @@ namespace UnityEngine
         public AudioClip GetAudioClip(bool threeD, bool stream)
         {
             return bytes == null ? null : AudioClip.FromFile(Path.GetFileName(path), bytes);
+        }
+
+        public void Dispose()
+        {
+            bytes = null;
         }
     }
 
@@ -637,7 +650,7 @@ namespace UnityEngine
                     AudioSource s => FormattableString.Invariant($"clip {s.clip?.name ?? "none"}, volume {s.volume}, pitch {s.pitch}, pan {s.panStereo}"),
                     AudioLowPassFilter f => FormattableString.Invariant($"low-pass {(f.enabled ? "on" : "off")} {f.cutoffFrequency} Hz"),
                     AudioHighPassFilter f => FormattableString.Invariant($"high-pass {(f.enabled ? "on" : "off")} {f.cutoffFrequency} Hz"),
-                    AudioEchoFilter f => "echo " + (f.enabled ? "on" : "off"),
+                    AudioEchoFilter f => FormattableString.Invariant($"echo {(f.enabled ? "on" : "off")} dry {f.dryMix} wet {f.wetMix}"),
                     AudioDistortionFilter f => "distortion " + (f.enabled ? "on" : "off"),
                     AudioChorusFilter f => FormattableString.Invariant($"chorus {(f.enabled ? "on" : "off")} wet {f.wetMix1}/{f.wetMix2}/{f.wetMix3}"),
                     AudioReverbZone f => "reverb " + (f.enabled ? f.reverbPreset.ToString() : "off"),
