@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using System.Collections.Generic;
 using UnityEngine.Audio;
-using Stores;
 
 public partial class SequencerEngineScript : MonoBehaviour
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Stores;
 using Random = UnityEngine.Random;
 using UnityEngine.Audio;
 using UnityEngine.EventSystems;

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.IO;
 using UnityEngine.Purchasing;
-using Stores;
 using GoogleMobileAds.Api;
 
 

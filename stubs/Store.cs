@@ -15,6 +15,3 @@ namespace UnityEngine.Purchasing
         internal static void Reset() => bought.Clear();
     }
 }
-
-// The scripts import this namespace and call nothing in it.
-namespace Stores { class Imported { } }
